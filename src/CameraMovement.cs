@@ -5,6 +5,9 @@ using System.Collections.Generic;
 [System.Serializable]
 public partial class CameraMovement : MonoBehaviour
 {
+	public Transform waypoint1, waypoint3;
+	public float cameraRotationSpeed, cameraSpeed;
+	public int waypointCurrent;
 	public CameraMovement()
 	{
 		cameraRotationSpeed = 15f;
