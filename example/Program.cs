@@ -15,7 +15,7 @@ while ((line = Console.ReadLine()) != null)
 	var field = line.Split(' ');
 	Input.axes["Horizontal"] = float.Parse(field[0]);
 	Input.axes["Vertical"] = float.Parse(field[1]);
-	for (int frame = 0; frame < int.Parse(field[3]); frame++)
+	for (int frame = 0, frames = int.Parse(field[3]); frame < frames; frame++)
 	{
 		Input.released = frame == 0 && field[2] == "1" ? "Move" : null;
 		camera.Update();
