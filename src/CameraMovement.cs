@@ -30,6 +30,7 @@ public partial class CameraMovement : MonoBehaviour
 			// the loop in MoveCameraAB alive and ends any running MoveCameraBA.
 			if (!(transform.position.x <= 78))
 			{
+				StopAllCoroutines();
 				waypointCurrent = 1;
 				StartCoroutine_Auto(MoveCameraAB());
 				// Returning skips the second check, so one release never starts both glides.
@@ -40,6 +41,7 @@ public partial class CameraMovement : MonoBehaviour
 		{
 			if (!(transform.position.x >= -520))
 			{
+				StopAllCoroutines();
 				waypointCurrent = 3;
 				StartCoroutine_Auto(MoveCameraBA());
 			}

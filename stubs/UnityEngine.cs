@@ -20,6 +20,7 @@ namespace UnityEngine
 		public Transform transform = new Transform();
 		public List<IEnumerator> coroutines = new List<IEnumerator>();
 		public void StartCoroutine_Auto(IEnumerator routine) { coroutines.Add(routine); }
+		public void StopAllCoroutines() { coroutines.Clear(); }
 	}
 	public static class Input
 	{
