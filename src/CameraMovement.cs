@@ -28,7 +28,7 @@ public partial class CameraMovement : MonoBehaviour
 		{
 			// Positions past x = 78 glide toward waypoint3; setting waypointCurrent first keeps
 			// the loop in MoveCameraAB alive and ends any running MoveCameraBA.
-			if (!(transform.position.x <= 78))
+			if (transform.position.x > 78)
 			{
 				StopAllCoroutines();
 				waypointCurrent = 1;
@@ -39,7 +39,7 @@ public partial class CameraMovement : MonoBehaviour
 		}
         if (Input.GetButtonUp("Move"))
 		{
-			if (!(transform.position.x >= -520))
+			if (transform.position.x < -520)
 			{
 				StopAllCoroutines();
 				waypointCurrent = 3;
