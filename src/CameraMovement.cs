@@ -32,7 +32,7 @@ public partial class CameraMovement : MonoBehaviour
 			{
 				StopAllCoroutines();
 				waypointCurrent = 1;
-				StartCoroutine_Auto(MoveCameraAB());
+				StartCoroutine(MoveCameraAB());
 				// Returning skips the second check, so one release never starts both glides.
 				return;
 			}
@@ -43,7 +43,7 @@ public partial class CameraMovement : MonoBehaviour
 			{
 				StopAllCoroutines();
 				waypointCurrent = 3;
-				StartCoroutine_Auto(MoveCameraBA());
+				StartCoroutine(MoveCameraBA());
 			}
 		}
 	}

@@ -19,7 +19,7 @@ namespace UnityEngine
 	{
 		public Transform transform = new Transform();
 		public List<IEnumerator> coroutines = new List<IEnumerator>();
-		public void StartCoroutine_Auto(IEnumerator routine) { coroutines.Add(routine); }
+		public void StartCoroutine(IEnumerator routine) { coroutines.Add(routine); }
 		public void StopAllCoroutines() { coroutines.Clear(); }
 	}
 	public static class Input
